@@ -13,9 +13,9 @@ public class PublicStructTests
         db.Insert(new UserInfo { UserName = "a" });
         var user = new UserInfo { UserName = "b", Email = "e", ImageContent = "i", StatVoid = 1, DtCreate = DateTime.Today, DtUpdate = DateTime.Now, ContextId = "c", ImagePath = "p", HaveImage = true, HaveNewMsg = true, Lat = 1.5, Lon = 2.5 };
         db.Insert(user);
-        db.Insert(new AppSetting { WebAPI = "http://localhost/api" });
+        db.Insert(new AppSetting { WebAPI = "w" });
         Assert.Equivalent(user, db.Get<UserInfo>(2));
-        Assert.Equal("http://localhost/api", db.Table<AppSetting>().First().WebAPI);
+        Assert.Equal("w", db.Table<AppSetting>().First().WebAPI);
     }
 
     [Fact]
@@ -24,5 +24,11 @@ public class PublicStructTests
         var items = new List<Item> { new Item { ID = 2 }, new Item { ID = 3 }, new Item { ID = 1 } };
         items.Sort();
         Assert.Equal(new[] { 3, 2, 1 }, items.Select(i => i.ID));
+    }
+
+    [Fact]
+    public void MessageAndUserAreEventArgs()
+    {
+        Assert.All(new object[] { new SignalRMessage(), new UserInfo() }, a => Assert.IsAssignableFrom<EventArgs>(a));
     }
 }
